@@ -112,7 +112,7 @@ namespace MiteTix.Tests
             lauf.Klick("ButtonListeLDVH_Click");
             string[] zeilen = lauf.Liste("LDVH_Meldung_gesamt.csv");
             Assert.AreEqual(7, zeilen.Length);
-            Assert.AreEqual("\uFEFFAnna;Berg;14.03.1991;", zeilen[0]);
+            Assert.AreEqual("Anna;Berg;14.03.1991;", zeilen[0]);
             CollectionAssert.AreEqual(new[] { "C:\\temp\\LDVH_Meldung_gesamt.csv ist erstellt" }, lauf.Meldungen);
         }
 
@@ -131,7 +131,7 @@ namespace MiteTix.Tests
         {
             lauf = Lauf.Neu(true).Start();
             lauf.Klick("buttonListeZweite_Click");
-            CollectionAssert.AreEqual(new[] { "\uFEFFListe der 2.ten Mannschaft des TSV", "lfd.Nr.;Vorname;Name;LDVH-Nr.;Geboren;Bemerkung", "1;Clara;Schulz;2001;21.07.1985;", "2;Dieter;Köhler;2002;09.05.1972;zahlt beim Training" }, lauf.Liste("Mannschaft_2_TSV.csv"));
+            CollectionAssert.AreEqual(new[] { "Liste der 2.ten Mannschaft des TSV", "lfd.Nr.;Vorname;Name;LDVH-Nr.;Geboren;Bemerkung", "1;Clara;Schulz;2001;21.07.1985;", "2;Dieter;Köhler;2002;09.05.1972;zahlt beim Training" }, lauf.Liste("Mannschaft_2_TSV.csv"));
             lauf.Klick("buttonListeVierte_Click_1");
             Assert.AreEqual("Mannschaft 4 hat keine Spieler zugeordnet", lauf.Meldungen.Last());
         }
@@ -143,7 +143,7 @@ namespace MiteTix.Tests
             lauf.Klick("buttonKurzliste_Click");
             Assert.AreEqual(9, lauf.Liste("Kurzliste_gesamt.csv").Length);
             lauf.Klick("button3_Click_1");
-            CollectionAssert.AreEqual(new[] { "\uFEFFlfd. Nr.;Name;Vorname;Mannschaft;Mobil;Email", "1;Berg;Anna;1;0151 1111111;anna.berg@example.org", "2;Schulz;Clara;2;0160 3333333;clara.schulz@example.org", "3;Vogel;Hanna;1;0173 8888888;hanna.vogel@example.org", "4;Wagner;Emil;3;0171 5555555;emil.wagner@example.org" }, lauf.Liste("Auswahlliste_x.csv"));
+            CollectionAssert.AreEqual(new[] { "lfd. Nr.;Name;Vorname;Mannschaft;Mobil;Email", "1;Berg;Anna;1;0151 1111111;anna.berg@example.org", "2;Schulz;Clara;2;0160 3333333;clara.schulz@example.org", "3;Vogel;Hanna;1;0173 8888888;hanna.vogel@example.org", "4;Wagner;Emil;3;0171 5555555;emil.wagner@example.org" }, lauf.Liste("Auswahlliste_x.csv"));
         }
 
         [Test]

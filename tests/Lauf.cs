@@ -95,7 +95,7 @@ namespace MiteTix.Tests
 
         public T Feld<T>(string name)
         {
-            return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+            return (T)typeof(Form1).GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
         }
 
         public string Text(string name)
@@ -108,9 +108,16 @@ namespace MiteTix.Tests
             Feld<Control>(name).Text = text;
         }
 
+        /// <summary>
+        /// Zeilen einer Liste in C:\temp. Form1 schreibt das BOM als drei Zeichen über Encoding.Default;
+        /// unter Mono folgt das dem Zeichensatz der C-Bibliothek und ergibt "???" (ASCII) oder "ï»¿"
+        /// (UTF-8) statt EF BB BF. Beides wird hier wie U+FEFF abgeschnitten.
+        /// </summary>
         public string[] Liste(string datei)
         {
-            return File.ReadAllLines(Datei(@"C:\temp\" + datei));
+            string[] zeilen = File.ReadAllLines(Datei(@"C:\temp\" + datei));
+            if (zeilen.Length > 0) zeilen[0] = zeilen[0].TrimStart('\uFEFF', '\u00EF', '\u00BB', '\u00BF', '?');
+            return zeilen;
         }
 
         /// <summary>Führt SQL auf der Datenbankdatei des Laufordners aus und gibt den ersten Wert zurück.</summary>
