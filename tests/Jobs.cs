@@ -132,8 +132,13 @@ namespace MiteTix.Tests
             lauf = Lauf.Neu(true).Start();
             lauf.Klick("buttonListeZweite_Click");
             CollectionAssert.AreEqual(new[] { "Liste der 2.ten Mannschaft des TSV", "lfd.Nr.;Vorname;Name;LDVH-Nr.;Geboren;Bemerkung", "1;Clara;Schulz;2001;21.07.1985;", "2;Dieter;Köhler;2002;09.05.1972;zahlt beim Training" }, lauf.Liste("Mannschaft_2_TSV.csv"));
+            lauf.Klick("buttonListeErste_Click");
+            lauf.Klick("buttonListeDritte_Click");
+            Assert.AreEqual("Liste der 1.ten Mannschaft des TSV", lauf.Liste("Mannschaft_1_TSV.csv")[0]);
+            Assert.AreEqual("Liste der 3.ten Mannschaft des TSV", lauf.Liste("Mannschaft_3_TSV.csv")[0]);
             lauf.Klick("buttonListeVierte_Click_1");
-            Assert.AreEqual("Mannschaft 4 hat keine Spieler zugeordnet", lauf.Meldungen.Last());
+            lauf.Klick("buttonListeFünfte_Click");
+            CollectionAssert.AreEqual(new[] { "Mannschaft 4 hat keine Spieler zugeordnet", "Mannschaft 5 hat keine Spieler zugeordnet" }, lauf.Meldungen.Skip(3));
         }
 
         [Test]
