@@ -90,8 +90,8 @@ namespace MiteTix
         /// </summary>
         private string Mannschaft = "1";
         /// <summary>
-        /// Fee chosen by Beitrag for the row being priced. It keeps its previous value when a row's
-        /// fee type matches none of the known names.
+        /// Fee chosen by Beitrag for the row being priced; 0 when a row's fee type matches none of
+        /// the known names.
         /// </summary>
         private double Monatsbeitrag;
 
@@ -151,6 +151,7 @@ namespace MiteTix
             // Preselects the first column name ("Vorname"), so the search always finds a
             // SelectedItem to read.
             listBox_Tabelle.SetSelected(0, true);
+            StreamReader sr = null;
             try
             {
                 // Each missing file is copied once from C:\temp\WELNERIX and the user is told. A
@@ -177,7 +178,7 @@ namespace MiteTix
                 // line. [Verein] expects Name, Kurzname, VKZ and HSBSportartenNr on the next four
                 // lines, in that order. A key found out of place is passed over, and its field
                 // keeps its previous value.
-                StreamReader sr = new StreamReader(File.Open(Ini, FileMode.Open));
+                sr = new StreamReader(File.Open(Ini, FileMode.Open));
                 while (sr.Peek() >= 0)
                 {
                     LIZ = sr.ReadLine();
@@ -234,7 +235,7 @@ namespace MiteTix
                 }
                 sr.Close();
             }
-            catch (Exception ex) { System.Windows.Forms.MessageBox.Show(ex.Message); }
+            catch (Exception ex) { if (sr != null) sr.Close(); System.Windows.Forms.MessageBox.Show(ex.Message); }
         }
 
         /// <summary>
@@ -449,8 +450,9 @@ namespace MiteTix
         {
             int i;
             String name = Programm_Exports + "\\Zahlungfehlt.csv";
-            StreamWriter sw;
+            StreamWriter sw = null;
             String LIZ;
+            string Bezahlt_Anzeige = textBoxBezahlt.Text;
             DataRow[] rows = DVE.Select(null, null, DataViewRowState.CurrentRows);
             Max_SpNr = rows.Length;
             listBox1.Items.Clear();
@@ -500,7 +502,7 @@ namespace MiteTix
                             neuezeile = Semitospace(LIZ, 13, 15);
                             listBox1.Items.Add(neuezeile);
                         }
-                        else
+                        else if (DVE.Rows[i]["Zahlung"].ToString() == "m" || DVE.Rows[i]["Zahlung"].ToString() == "ls" || DVE.Rows[i]["Zahlung"].ToString() == "vj" || DVE.Rows[i]["Zahlung"].ToString() == "hj")
                         {
                             //Lastschrift
                             if (DVE.Rows[i]["Zahlung"].ToString() == "m" || DVE.Rows[i]["Zahlung"].ToString() == "ls")
@@ -508,7 +510,8 @@ namespace MiteTix
                                 // The text box serves as carrier for the new date: "m" and "ls"
                                 // add one month, "vj" three and "hj" six, and UpdateBezahlt writes
                                 // it. Each run advances one period only. DVE is not reloaded, so
-                                // the grid keeps the old dates until the next reload.
+                                // the grid keeps the old dates until the next reload, and the box
+                                // gets the shown record's date back at the end.
                                 textBoxBezahlt.Text = Bezahlt.AddMonths(1).ToString();
                             }
                             else if (DVE.Rows[i]["Zahlung"].ToString() == "vj")
@@ -532,10 +535,12 @@ namespace MiteTix
             }
             catch (Exception a)
             {
+                if (sw != null) sw.Close();
                 System.Windows.Forms.MessageBox.Show(a.Message);
             }
             // Closed outside the try, so the connection is released after an error too.
             con.Close();
+            textBoxBezahlt.Text = Bezahlt_Anzeige;
         }
 
         /// <summary>
@@ -761,6 +766,7 @@ namespace MiteTix
             String CMD = textBoxCMD2.Text;
             DataRow[] rows = DVE.Select(null, null, DataViewRowState.CurrentRows);
             Max_SpNr = rows.Length;
+            List<int> NR_alt = new List<int>(NR_F);
             NR_F.Clear();
             try
             {
@@ -771,8 +777,8 @@ namespace MiteTix
                     // from the table throws, and the catch ends the search.
                     if (Regex.IsMatch(DVE.Rows[i][LIZ].ToString(), Regex.Escape(CMD), RegexOptions.IgnoreCase)) NR_F.Add(Convert.ToInt32(DVE.Rows[i]["nummer"]));
                 }
-                // With no hits, the filter state, colours and count stay as they were and no
-                // record is shown.
+                // With no hits, the filter state, colours, count and hits stay as they were and
+                // no record is shown.
                 if (NR_F.Count() > 0)
                 {
                     Filter_Index = 0;
@@ -795,6 +801,10 @@ namespace MiteTix
                 NR_F.Sort();
                 SpNr = NR_F[Filter_Index];
                 anzeige(SpNr);
+            }
+            else
+            {
+                NR_F.AddRange(NR_alt);
             }
         }
 
@@ -892,6 +902,8 @@ namespace MiteTix
                 cmd.CommandText = "SELECT COUNT(*) from Buchhaltung WHERE nummer like " + spnr.ToString();
                 if ((int)cmd.ExecuteScalar() == 1)
                 {
+                    // A found row is saved by UPDATE, even after an empty form was shown.
+                    Flag_leer = false;
                     cmd.CommandText = "SELECT * FROM Buchhaltung WHERE nummer = " + spnr.ToString();
                     reader = cmd.ExecuteReader();
                     reader.Read();
@@ -931,7 +943,8 @@ namespace MiteTix
                     textBoxBezahlt.Text = Bezahlt.ToShortDateString().Substring(3, 7); ;
                     textBoxBezahlt.BackColor = Color.White;
                     // Same rule as the overdue list. Cash and transfer payers get a red box.
-                    // Direct-debit payers are moved one period forward and written back: a monthly
+                    // Direct-debit payers ("m", "ls", "vj", "hj") are moved one period forward and
+                    // written back, any other payment type is left as it is: a monthly
                     // payer found two months behind ends up paid until one month later. The box
                     // then shows the full date-time text.
                     if (Bezahlt.AddMonths(1) < DateTime.Today)
@@ -940,7 +953,7 @@ namespace MiteTix
                         {
                             textBoxBezahlt.BackColor = Color.Red;
                         }
-                        else
+                        else if (comboBoxZahlweise.Text == "m" || comboBoxZahlweise.Text == "ls" || comboBoxZahlweise.Text == "vj" || comboBoxZahlweise.Text == "hj")
                         {
                             //Lastschrift
                             if (comboBoxZahlweise.Text == "m" || comboBoxZahlweise.Text == "ls")
@@ -1252,7 +1265,7 @@ namespace MiteTix
         /// <summary>
         /// Chooses the monthly fee for DVE row Nr by its Beitragstyp. Both spellings "Ermässigt"
         /// and "Ermäßigt" (the latter is what the combo box offers) map to the same fee. Any other
-        /// value leaves Monatsbeitrag as it was.
+        /// value gives 0.
         /// </summary>
         private void Beitrag(int Nr)
         {
@@ -1261,6 +1274,7 @@ namespace MiteTix
             else if (Beitragstyp == "Jugend") { Monatsbeitrag = Jugend; }
             else if (Beitragstyp == "Passiv") { Monatsbeitrag = Passiv; }
             else if (Beitragstyp == "Ermässigt" || Beitragstyp == "Ermäßigt") { Monatsbeitrag = Ermässigt; }
+            else { Monatsbeitrag = 0; }
         }
 
         private void buttonListeVierte_Click_1(object sender, EventArgs e)

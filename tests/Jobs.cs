@@ -76,6 +76,12 @@ namespace MiteTix.Tests
             lauf.Klick("buttonNeuerDS_Click");
             Assert.AreEqual("9", lauf.Text("textBoxNr"));
             Assert.AreEqual("", lauf.Text("textBoxName"));
+            // Danach eine vorhandene Nummer eingetippt und gespeichert: UPDATE, kein INSERT.
+            lauf.Setze("textBoxNr", "2");
+            lauf.Setze("textBoxOrt", "Wetzlar");
+            lauf.Klick("cmdUpdate_Click");
+            CollectionAssert.AreEqual(new[] { "Geänderte Datensätze:1" }, lauf.Meldungen);
+            Assert.AreEqual("Wetzlar", lauf.Sql("SELECT Ort FROM Buchhaltung WHERE nummer = 2"));
         }
 
         [Test]
@@ -158,9 +164,12 @@ namespace MiteTix.Tests
             DateTime bezahlt = DateTime.Today.AddMonths(-1).AddDays(-40);
             lauf.Sql("UPDATE Buchhaltung SET Bezahlt = ? WHERE nummer IN (2, 4)", Lauf.Tag(bezahlt));
             lauf.Start();
+            string angezeigt = lauf.Text("textBoxBezahlt");
             lauf.Klick("buttonZahlungfehlt_Click_1");
             CollectionAssert.Contains(lauf.Liste("Zahlungfehlt.csv"), "Köhler;Dieter;" + bezahlt.ToString("MM.yyyy") + ";2 Monate;8");
             Assert.AreEqual(bezahlt.AddMonths(3), Convert.ToDateTime(lauf.Sql("SELECT Bezahlt FROM Buchhaltung WHERE nummer = 2")));
+            // Das angezeigte Mitglied behält sein Datum, auch beim Speichern.
+            Assert.AreEqual(angezeigt, lauf.Text("textBoxBezahlt"));
         }
 
         [Test]

@@ -68,13 +68,17 @@ namespace MiteTix.Tests
         public void ZahlungFehlt_LastschriftRueckt1_3_6_1MonateVor()
         {
             lauf = Lauf.Neu(true);
-            lauf.Sql("UPDATE Buchhaltung SET Bezahlt = CASE WHEN nummer BETWEEN 2 AND 5 THEN ? ELSE ? END", Lauf.Tag(Rueckstand), Lauf.Tag(DateTime.Today));
-            lauf.Sql("UPDATE Buchhaltung SET Zahlung = CASE nummer WHEN 2 THEN 'm' WHEN 3 THEN 'vj' WHEN 4 THEN 'hj' WHEN 5 THEN 'ls' ELSE Zahlung END");
+            lauf.Sql("UPDATE Buchhaltung SET Bezahlt = CASE WHEN nummer BETWEEN 2 AND 6 THEN ? ELSE ? END", Lauf.Tag(Rueckstand), Lauf.Tag(DateTime.Today));
+            lauf.Sql("UPDATE Buchhaltung SET Zahlung = CASE nummer WHEN 2 THEN 'm' WHEN 3 THEN 'vj' WHEN 4 THEN 'hj' WHEN 5 THEN 'ls' WHEN 6 THEN 'j' ELSE Zahlung END");
             lauf.Start();
             lauf.Klick("buttonZahlungfehlt_Click_1");
             int[] monate = { 1, 3, 6, 1 };
             for (int i = 0; i < 4; i++)
                 Assert.AreEqual(Rueckstand.AddMonths(monate[i]), Convert.ToDateTime(lauf.Sql("SELECT Bezahlt FROM Buchhaltung WHERE nummer = ?", i + 2)), "Nr. " + (i + 2));
+            // "j" hat keine Frist im Programm: das Datum bleibt, auch beim Anzeigen.
+            Assert.AreEqual(Lauf.Tag(Rueckstand), lauf.Sql("SELECT Bezahlt FROM Buchhaltung WHERE nummer = 6"));
+            lauf.Setze("textBoxNr", "6");
+            Assert.AreEqual(Lauf.Tag(Rueckstand), lauf.Sql("SELECT Bezahlt FROM Buchhaltung WHERE nummer = 6"));
             Assert.AreEqual(1, lauf.Liste("Zahlungfehlt.csv").Length);
         }
 
@@ -147,6 +151,8 @@ namespace MiteTix.Tests
             lauf.Klick("buttonCMD_Click");
             Assert.AreEqual("2", lauf.Text("textBoxFilterAnzahl"));
             Assert.AreEqual("Lang", lauf.Text("textBoxName"));
+            lauf.Klick("backButton_Click");
+            Assert.AreEqual("5", lauf.Text("textBoxNr"));
             CollectionAssert.IsEmpty(lauf.Meldungen);
         }
 
