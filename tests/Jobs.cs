@@ -168,7 +168,7 @@ namespace MiteTix.Tests
             lauf.Klick("buttonZahlungfehlt_Click_1");
             CollectionAssert.Contains(lauf.Liste("Zahlungfehlt.csv"), "Köhler;Dieter;" + bezahlt.ToString("MM.yyyy") + ";2 Monate;8");
             Assert.AreEqual(bezahlt.AddMonths(3), Convert.ToDateTime(lauf.Sql("SELECT Bezahlt FROM Buchhaltung WHERE nummer = 2")));
-            // Das angezeigte Mitglied behält sein Datum, auch beim Speichern.
+            // Das Feld zeigt wieder das Datum des angezeigten Mitglieds, so schreibt Speichern kein fremdes.
             Assert.AreEqual(angezeigt, lauf.Text("textBoxBezahlt"));
         }
 
