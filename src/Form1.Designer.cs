@@ -31,9 +31,9 @@ namespace MiteTix
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.cmdCancel = new System.Windows.Forms.Button();
-            this.cmdReadExcel = new System.Windows.Forms.Button();
+            this.cmdReadDB = new System.Windows.Forms.Button();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
-            this.cmdWriteInExcel = new System.Windows.Forms.Button();
+            this.cmdDelete = new System.Windows.Forms.Button();
             this.cmdUpdate = new System.Windows.Forms.Button();
             this.buttonName = new System.Windows.Forms.Button();
             this.buttonVorname = new System.Windows.Forms.Button();
@@ -69,11 +69,11 @@ namespace MiteTix
             this.buttonmw = new System.Windows.Forms.Button();
             this.buttonKurzliste = new System.Windows.Forms.Button();
             this.buttonZahlungfehlt = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
+            this.buttonAuswahlliste = new System.Windows.Forms.Button();
             this.buttonHSB = new System.Windows.Forms.Button();
-            this.button5 = new System.Windows.Forms.Button();
+            this.buttonListeLDVH = new System.Windows.Forms.Button();
             this.button6 = new System.Windows.Forms.Button();
-            this.buttonCMD = new System.Windows.Forms.Button();
+            this.buttonSuche = new System.Windows.Forms.Button();
             this.buttonLoeschenFilter = new System.Windows.Forms.Button();
             this.button9 = new System.Windows.Forms.Button();
             this.buttonListeEmails = new System.Windows.Forms.Button();
@@ -81,7 +81,7 @@ namespace MiteTix
             this.buttonListeDritte = new System.Windows.Forms.Button();
             this.buttonListeZweite = new System.Windows.Forms.Button();
             this.buttonListeErste = new System.Windows.Forms.Button();
-            this.textBoxCMD2 = new System.Windows.Forms.TextBox();
+            this.textBoxSuche = new System.Windows.Forms.TextBox();
             this.textBoxFilterAnzahl = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
@@ -96,7 +96,7 @@ namespace MiteTix
             this.buttonHilfe = new System.Windows.Forms.Button();
             this.buttonListeFünfte = new System.Windows.Forms.Button();
             this.buttonEffektivität = new System.Windows.Forms.Button();
-            this.button7 = new System.Windows.Forms.Button();
+            this.buttonBeitragstyp = new System.Windows.Forms.Button();
             this.comboBoxTyp = new System.Windows.Forms.ComboBox();
             this.textBoxMitglieder = new System.Windows.Forms.TextBox();
             this.buttonNeuerDS = new System.Windows.Forms.Button();
@@ -120,16 +120,16 @@ namespace MiteTix
             this.cmdCancel.UseVisualStyleBackColor = true;
             this.cmdCancel.Click += new System.EventHandler(this.cmdCancel_Click);
             // 
-            // cmdReadExcel
+            // cmdReadDB
             // 
-            this.cmdReadExcel.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cmdReadExcel.Location = new System.Drawing.Point(153, 54);
-            this.cmdReadExcel.Name = "cmdReadExcel";
-            this.cmdReadExcel.Size = new System.Drawing.Size(137, 41);
-            this.cmdReadExcel.TabIndex = 1;
-            this.cmdReadExcel.Text = "Alle Daten neu einlesen";
-            this.cmdReadExcel.UseVisualStyleBackColor = true;
-            this.cmdReadExcel.Click += new System.EventHandler(this.cmdReadExcel_Click);
+            this.cmdReadDB.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmdReadDB.Location = new System.Drawing.Point(153, 54);
+            this.cmdReadDB.Name = "cmdReadDB";
+            this.cmdReadDB.Size = new System.Drawing.Size(137, 41);
+            this.cmdReadDB.TabIndex = 1;
+            this.cmdReadDB.Text = "Alle Daten neu einlesen";
+            this.cmdReadDB.UseVisualStyleBackColor = true;
+            this.cmdReadDB.Click += new System.EventHandler(this.cmdReadDB_Click);
             // 
             // dataGridView1
             // 
@@ -142,16 +142,16 @@ namespace MiteTix
             this.dataGridView1.TabIndex = 5;
             this.dataGridView1.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellContentClick);
             // 
-            // cmdWriteInExcel
+            // cmdDelete
             // 
-            this.cmdWriteInExcel.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cmdWriteInExcel.Location = new System.Drawing.Point(16, 54);
-            this.cmdWriteInExcel.Name = "cmdWriteInExcel";
-            this.cmdWriteInExcel.Size = new System.Drawing.Size(126, 41);
-            this.cmdWriteInExcel.TabIndex = 6;
-            this.cmdWriteInExcel.Text = "Löschen Datensatz";
-            this.cmdWriteInExcel.UseVisualStyleBackColor = true;
-            this.cmdWriteInExcel.Click += new System.EventHandler(this.cmdWriteInExcel_Click);
+            this.cmdDelete.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmdDelete.Location = new System.Drawing.Point(16, 54);
+            this.cmdDelete.Name = "cmdDelete";
+            this.cmdDelete.Size = new System.Drawing.Size(126, 41);
+            this.cmdDelete.TabIndex = 6;
+            this.cmdDelete.Text = "Löschen Datensatz";
+            this.cmdDelete.UseVisualStyleBackColor = true;
+            this.cmdDelete.Click += new System.EventHandler(this.cmdDelete_Click);
             // 
             // cmdUpdate
             // 
@@ -455,18 +455,18 @@ namespace MiteTix
             this.buttonZahlungfehlt.TabIndex = 43;
             this.buttonZahlungfehlt.Text = "Zahlung fehlt";
             this.buttonZahlungfehlt.UseVisualStyleBackColor = false;
-            this.buttonZahlungfehlt.Click += new System.EventHandler(this.buttonZahlungfehlt_Click_1);
+            this.buttonZahlungfehlt.Click += new System.EventHandler(this.buttonZahlungfehlt_Click);
             // 
-            // button3
+            // buttonAuswahlliste
             // 
-            this.button3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            this.button3.Location = new System.Drawing.Point(541, 400);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(100, 23);
-            this.button3.TabIndex = 44;
-            this.button3.Text = "Auswahl L.  TN (x)";
-            this.button3.UseVisualStyleBackColor = false;
-            this.button3.Click += new System.EventHandler(this.button3_Click_1);
+            this.buttonAuswahlliste.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
+            this.buttonAuswahlliste.Location = new System.Drawing.Point(541, 400);
+            this.buttonAuswahlliste.Name = "buttonAuswahlliste";
+            this.buttonAuswahlliste.Size = new System.Drawing.Size(100, 23);
+            this.buttonAuswahlliste.TabIndex = 44;
+            this.buttonAuswahlliste.Text = "Auswahl L.  TN (x)";
+            this.buttonAuswahlliste.UseVisualStyleBackColor = false;
+            this.buttonAuswahlliste.Click += new System.EventHandler(this.buttonAuswahlliste_Click);
             // 
             // buttonHSB
             // 
@@ -477,18 +477,18 @@ namespace MiteTix
             this.buttonHSB.TabIndex = 45;
             this.buttonHSB.Text = "HSB-Meldung";
             this.buttonHSB.UseVisualStyleBackColor = false;
-            this.buttonHSB.Click += new System.EventHandler(this.buttonHSB_Click_1);
+            this.buttonHSB.Click += new System.EventHandler(this.buttonHSB_Click);
             // 
-            // button5
+            // buttonListeLDVH
             // 
-            this.button5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            this.button5.Location = new System.Drawing.Point(795, 353);
-            this.button5.Name = "button5";
-            this.button5.Size = new System.Drawing.Size(100, 23);
-            this.button5.TabIndex = 46;
-            this.button5.Text = "Liste LDVH";
-            this.button5.UseVisualStyleBackColor = false;
-            this.button5.Click += new System.EventHandler(this.ButtonListeLDVH_Click);
+            this.buttonListeLDVH.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
+            this.buttonListeLDVH.Location = new System.Drawing.Point(795, 353);
+            this.buttonListeLDVH.Name = "buttonListeLDVH";
+            this.buttonListeLDVH.Size = new System.Drawing.Size(100, 23);
+            this.buttonListeLDVH.TabIndex = 46;
+            this.buttonListeLDVH.Text = "Liste LDVH";
+            this.buttonListeLDVH.UseVisualStyleBackColor = false;
+            this.buttonListeLDVH.Click += new System.EventHandler(this.buttonListeLDVH_Click);
             // 
             // button6
             // 
@@ -499,16 +499,16 @@ namespace MiteTix
             this.button6.TabIndex = 47;
             this.button6.UseVisualStyleBackColor = false;
             // 
-            // buttonCMD
+            // buttonSuche
             // 
-            this.buttonCMD.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
-            this.buttonCMD.Location = new System.Drawing.Point(181, 87);
-            this.buttonCMD.Name = "buttonCMD";
-            this.buttonCMD.Size = new System.Drawing.Size(143, 23);
-            this.buttonCMD.TabIndex = 48;
-            this.buttonCMD.Text = "Ausführen Suche";
-            this.buttonCMD.UseVisualStyleBackColor = false;
-            this.buttonCMD.Click += new System.EventHandler(this.buttonCMD_Click);
+            this.buttonSuche.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
+            this.buttonSuche.Location = new System.Drawing.Point(181, 87);
+            this.buttonSuche.Name = "buttonSuche";
+            this.buttonSuche.Size = new System.Drawing.Size(143, 23);
+            this.buttonSuche.TabIndex = 48;
+            this.buttonSuche.Text = "Ausführen Suche";
+            this.buttonSuche.UseVisualStyleBackColor = false;
+            this.buttonSuche.Click += new System.EventHandler(this.buttonSuche_Click);
             // 
             // buttonLoeschenFilter
             // 
@@ -550,7 +550,7 @@ namespace MiteTix
             this.buttonListeVierte.TabIndex = 52;
             this.buttonListeVierte.Text = "Liste Vierte";
             this.buttonListeVierte.UseVisualStyleBackColor = false;
-            this.buttonListeVierte.Click += new System.EventHandler(this.buttonListeVierte_Click_1);
+            this.buttonListeVierte.Click += new System.EventHandler(this.buttonListeVierte_Click);
             // 
             // buttonListeDritte
             // 
@@ -585,14 +585,14 @@ namespace MiteTix
             this.buttonListeErste.UseVisualStyleBackColor = false;
             this.buttonListeErste.Click += new System.EventHandler(this.buttonListeErste_Click);
             // 
-            // textBoxCMD2
+            // textBoxSuche
             // 
-            this.textBoxCMD2.Location = new System.Drawing.Point(181, 62);
-            this.textBoxCMD2.Margin = new System.Windows.Forms.Padding(2);
-            this.textBoxCMD2.Name = "textBoxCMD2";
-            this.textBoxCMD2.Size = new System.Drawing.Size(97, 20);
-            this.textBoxCMD2.TabIndex = 57;
-            this.textBoxCMD2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Tb_Suche_Enter);
+            this.textBoxSuche.Location = new System.Drawing.Point(181, 62);
+            this.textBoxSuche.Margin = new System.Windows.Forms.Padding(2);
+            this.textBoxSuche.Name = "textBoxSuche";
+            this.textBoxSuche.Size = new System.Drawing.Size(97, 20);
+            this.textBoxSuche.TabIndex = 57;
+            this.textBoxSuche.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Tb_Suche_Enter);
             // 
             // textBoxFilterAnzahl
             // 
@@ -646,9 +646,9 @@ namespace MiteTix
             this.panelFilter.Controls.Add(this.label2);
             this.panelFilter.Controls.Add(this.label1);
             this.panelFilter.Controls.Add(this.textBoxFilterAnzahl);
-            this.panelFilter.Controls.Add(this.textBoxCMD2);
+            this.panelFilter.Controls.Add(this.textBoxSuche);
             this.panelFilter.Controls.Add(this.buttonLoeschenFilter);
-            this.panelFilter.Controls.Add(this.buttonCMD);
+            this.panelFilter.Controls.Add(this.buttonSuche);
             this.panelFilter.Location = new System.Drawing.Point(543, 577);
             this.panelFilter.Name = "panelFilter";
             this.panelFilter.Size = new System.Drawing.Size(352, 126);
@@ -760,14 +760,14 @@ namespace MiteTix
             this.buttonEffektivität.UseVisualStyleBackColor = false;
             this.buttonEffektivität.Click += new System.EventHandler(this.buttonEffektivität_Click);
             // 
-            // button7
+            // buttonBeitragstyp
             // 
-            this.button7.Location = new System.Drawing.Point(304, 588);
-            this.button7.Name = "button7";
-            this.button7.Size = new System.Drawing.Size(86, 23);
-            this.button7.TabIndex = 72;
-            this.button7.Text = "Beitragstyp";
-            this.button7.UseVisualStyleBackColor = true;
+            this.buttonBeitragstyp.Location = new System.Drawing.Point(304, 588);
+            this.buttonBeitragstyp.Name = "buttonBeitragstyp";
+            this.buttonBeitragstyp.Size = new System.Drawing.Size(86, 23);
+            this.buttonBeitragstyp.TabIndex = 72;
+            this.buttonBeitragstyp.Text = "Beitragstyp";
+            this.buttonBeitragstyp.UseVisualStyleBackColor = true;
             // 
             // comboBoxTyp
             // 
@@ -870,7 +870,7 @@ namespace MiteTix
             this.Controls.Add(this.buttonNeuerDS);
             this.Controls.Add(this.textBoxMitglieder);
             this.Controls.Add(this.comboBoxTyp);
-            this.Controls.Add(this.button7);
+            this.Controls.Add(this.buttonBeitragstyp);
             this.Controls.Add(this.buttonHilfe);
             this.Controls.Add(this.buttonListeFünfte);
             this.Controls.Add(this.buttonEffektivität);
@@ -887,9 +887,9 @@ namespace MiteTix
             this.Controls.Add(this.buttonListeZweite);
             this.Controls.Add(this.buttonListeErste);
             this.Controls.Add(this.button6);
-            this.Controls.Add(this.button5);
+            this.Controls.Add(this.buttonListeLDVH);
             this.Controls.Add(this.buttonHSB);
-            this.Controls.Add(this.button3);
+            this.Controls.Add(this.buttonAuswahlliste);
             this.Controls.Add(this.buttonZahlungfehlt);
             this.Controls.Add(this.buttonKurzliste);
             this.Controls.Add(this.textBoxTN);
@@ -925,9 +925,9 @@ namespace MiteTix
             this.Controls.Add(this.buttonVorname);
             this.Controls.Add(this.buttonName);
             this.Controls.Add(this.cmdUpdate);
-            this.Controls.Add(this.cmdWriteInExcel);
+            this.Controls.Add(this.cmdDelete);
             this.Controls.Add(this.dataGridView1);
-            this.Controls.Add(this.cmdReadExcel);
+            this.Controls.Add(this.cmdReadDB);
             this.Controls.Add(this.cmdCancel);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "Form1";
@@ -945,9 +945,9 @@ namespace MiteTix
         #endregion
 
         private System.Windows.Forms.Button cmdCancel;
-        private System.Windows.Forms.Button cmdReadExcel;
+        private System.Windows.Forms.Button cmdReadDB;
         private System.Windows.Forms.DataGridView dataGridView1;
-        private System.Windows.Forms.Button cmdWriteInExcel;
+        private System.Windows.Forms.Button cmdDelete;
         private System.Windows.Forms.Button cmdUpdate;
         private System.Windows.Forms.Button buttonName;
         private System.Windows.Forms.Button buttonVorname;
@@ -983,11 +983,11 @@ namespace MiteTix
         private System.Windows.Forms.Button buttonmw;
         private System.Windows.Forms.Button buttonKurzliste;
         private System.Windows.Forms.Button buttonZahlungfehlt;
-        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button buttonAuswahlliste;
         private System.Windows.Forms.Button buttonHSB;
-        private System.Windows.Forms.Button button5;
+        private System.Windows.Forms.Button buttonListeLDVH;
         private System.Windows.Forms.Button button6;
-        private System.Windows.Forms.Button buttonCMD;
+        private System.Windows.Forms.Button buttonSuche;
         private System.Windows.Forms.Button buttonLoeschenFilter;
         private System.Windows.Forms.Button button9;
         private System.Windows.Forms.Button buttonListeEmails;
@@ -995,7 +995,7 @@ namespace MiteTix
         private System.Windows.Forms.Button buttonListeDritte;
         private System.Windows.Forms.Button buttonListeZweite;
         private System.Windows.Forms.Button buttonListeErste;
-        private System.Windows.Forms.TextBox textBoxCMD2;
+        private System.Windows.Forms.TextBox textBoxSuche;
         private System.Windows.Forms.TextBox textBoxFilterAnzahl;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
@@ -1009,7 +1009,7 @@ namespace MiteTix
         private System.Windows.Forms.Button buttonHilfe;
         private System.Windows.Forms.Button buttonListeFünfte;
         private System.Windows.Forms.Button buttonEffektivität;
-        private System.Windows.Forms.Button button7;
+        private System.Windows.Forms.Button buttonBeitragstyp;
         private System.Windows.Forms.ComboBox comboBoxTyp;
         private System.Windows.Forms.Button buttonNeuerDS;
         private System.Windows.Forms.ToolTip toolTip1;

@@ -56,7 +56,7 @@ namespace MiteTix
         /// </summary>
         private bool Flag_leer = false;
         /// <summary>
-        /// Set only for the duration of button3_Click_1, so that buttonKurzliste_Click writes just
+        /// Set only for the duration of buttonAuswahlliste_Click, so that buttonKurzliste_Click writes just
         /// the members marked "x" in TN, to a separate file.
         /// </summary>
         private bool Coronal_List = false;
@@ -133,7 +133,7 @@ namespace MiteTix
         private bool FilterFlag = false;
         int Filter_Index = 0;
         /// <summary>
-        /// Paid-until and entry dates of the row last looked at; buttonZahlungfehlt_Click_1 also
+        /// Paid-until and entry dates of the row last looked at; buttonZahlungfehlt_Click also
         /// uses Bezahlt as its per-row variable.
         /// </summary>
         private DateTime Bezahlt;
@@ -242,7 +242,7 @@ namespace MiteTix
         /// Exports first name, last name and birth date of every member whose team is not "0",
         /// sorted by first name, to LDVH_Meldung_gesamt.csv and into listBox1.
         /// </summary>
-        private void ButtonListeLDVH_Click(object sender, EventArgs e)
+        private void buttonListeLDVH_Click(object sender, EventArgs e)
         {
             int i;
             string name = Programm_Exports + "\\LDVH_Meldung_gesamt.csv";
@@ -446,7 +446,7 @@ namespace MiteTix
         /// direct-debit members who are behind, it moves the paid-until date in the database
         /// forward by one period.
         /// </summary>
-        private void buttonZahlungfehlt_Click_1(object sender, System.EventArgs e)
+        private void buttonZahlungfehlt_Click(object sender, System.EventArgs e)
         {
             int i;
             String name = Programm_Exports + "\\Zahlungfehlt.csv";
@@ -670,7 +670,7 @@ namespace MiteTix
         /// Builds the yearly association report in HSB-Meldung.csv and listBox1: members counted
         /// per birth year and sex, youngest year first.
         /// </summary>
-        private void buttonHSB_Click_1(object sender, EventArgs e)
+        private void buttonHSB_Click(object sender, EventArgs e)
         {
             int i;
             StreamWriter sw;
@@ -748,22 +748,22 @@ namespace MiteTix
             }
         }
 
-        private void buttonCMD_Click(object sender, EventArgs e)
+        private void buttonSuche_Click(object sender, EventArgs e)
         {
-            buttonCMD_Ausführen();
+            Suche_Ausführen();
         }
 
         /// <summary>
-        /// Searches the column named in listBox_Tabelle for the text in textBoxCMD2, ignoring case,
+        /// Searches the column named in listBox_Tabelle for the text in textBoxSuche, ignoring case,
         /// and collects the nummer of each matching row in NR_F. On a hit it switches the arrows to
         /// filter mode, colours the search controls, shows the hit count and displays the first
         /// hit.
         /// </summary>
-        private void buttonCMD_Ausführen()
+        private void Suche_Ausführen()
         {
             int i;
             String LIZ = listBox_Tabelle.SelectedItem.ToString();
-            String CMD = textBoxCMD2.Text;
+            String Suchtext = textBoxSuche.Text;
             DataRow[] rows = DVE.Select(null, null, DataViewRowState.CurrentRows);
             Max_SpNr = rows.Length;
             List<int> NR_alt = new List<int>(NR_F);
@@ -775,7 +775,7 @@ namespace MiteTix
                     // Regex.Escape makes the input a literal substring, so "a.b" matches only that
                     // exact text. An empty search text matches every row. A column name missing
                     // from the table throws, and the catch ends the search.
-                    if (Regex.IsMatch(DVE.Rows[i][LIZ].ToString(), Regex.Escape(CMD), RegexOptions.IgnoreCase)) NR_F.Add(Convert.ToInt32(DVE.Rows[i]["nummer"]));
+                    if (Regex.IsMatch(DVE.Rows[i][LIZ].ToString(), Regex.Escape(Suchtext), RegexOptions.IgnoreCase)) NR_F.Add(Convert.ToInt32(DVE.Rows[i]["nummer"]));
                 }
                 // With no hits, the filter state, colours, count and hits stay as they were and
                 // no record is shown.
@@ -783,7 +783,7 @@ namespace MiteTix
                 {
                     Filter_Index = 0;
                     listBox_Tabelle.BackColor = System.Drawing.Color.GreenYellow;
-                    textBoxCMD2.BackColor = System.Drawing.Color.GreenYellow;
+                    textBoxSuche.BackColor = System.Drawing.Color.GreenYellow;
                     FilterFlag = true;
                     textBoxFilterAnzahl.ForeColor = Color.Black;
                     textBoxFilterAnzahl.BackColor = Color.GreenYellow;
@@ -813,7 +813,7 @@ namespace MiteTix
             // Pressing Enter in the search box does the same as the search button.
             if (e.KeyCode == Keys.Enter)
             {
-                buttonCMD_Ausführen();
+                Suche_Ausführen();
             }
         }
 
@@ -824,9 +824,9 @@ namespace MiteTix
         private void buttonLoeschenFilter_Click(object sender, EventArgs e)
         {
             FilterFlag = false;
-            textBoxCMD2.Text = "";
+            textBoxSuche.Text = "";
             listBox_Tabelle.BackColor = System.Drawing.Color.White;
-            textBoxCMD2.BackColor = System.Drawing.Color.White;
+            textBoxSuche.BackColor = System.Drawing.Color.White;
             textBoxFilterAnzahl.BackColor = System.Drawing.Color.White;
             textBoxFilterAnzahl.Text = "";
         }
@@ -842,7 +842,7 @@ namespace MiteTix
             Environment.Exit(1);
         }
 
-        private void cmdReadExcel_Click(object sender, System.EventArgs e)
+        private void cmdReadDB_Click(object sender, System.EventArgs e)
         {
             readDB();
         }
@@ -1018,14 +1018,14 @@ namespace MiteTix
             string DBdb = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + DB_Pfad;
             con.ConnectionString = DBdb;
             cmd.Connection = con;
-            cmdReadExcel_Click(sender, e);
+            cmdReadDB_Click(sender, e);
         }
 
         /// <summary>
         /// Deletes the row with nummer SpNr if it exists, then reloads. The anzeige call inside
         /// readDB then finds no row and shows an empty form for the same number in new-record mode.
         /// </summary>
-        private void cmdWriteInExcel_Click(object sender, System.EventArgs e)
+        private void cmdDelete_Click(object sender, System.EventArgs e)
         {
             try
             {
@@ -1230,7 +1230,7 @@ namespace MiteTix
         /// <summary>
         /// Runs the short list restricted to rows with "x" in TN, then switches the flag off again.
         /// </summary>
-        private void button3_Click_1(object sender, EventArgs e)
+        private void buttonAuswahlliste_Click(object sender, EventArgs e)
         {
             Coronal_List = true;
             buttonKurzliste_Click(sender, e);
@@ -1277,7 +1277,7 @@ namespace MiteTix
             else { Monatsbeitrag = 0; }
         }
 
-        private void buttonListeVierte_Click_1(object sender, EventArgs e)
+        private void buttonListeVierte_Click(object sender, EventArgs e)
         {
             Mannschaft = "4";
             buttonListeErste_Click(sender, e);

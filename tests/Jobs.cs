@@ -35,7 +35,7 @@ namespace MiteTix.Tests
         {
             lauf = Lauf.Neu(true).Start();
             lauf.Sql("INSERT INTO Buchhaltung (nummer, Vorname, Name) VALUES (9, 'Ida', 'Neu')");
-            lauf.Klick("cmdReadExcel_Click");
+            lauf.Klick("cmdReadDB_Click");
             Assert.AreEqual(9, ((DataTable)lauf.Feld<DataGridView>("dataGridView1").DataSource).Rows.Count);
         }
 
@@ -89,7 +89,7 @@ namespace MiteTix.Tests
         {
             lauf = Lauf.Neu(true).Start();
             lauf.Klick("VorButton_Click");
-            lauf.Klick("cmdWriteInExcel_Click");
+            lauf.Klick("cmdDelete_Click");
             Assert.AreEqual(0L, lauf.Sql("SELECT COUNT(*) FROM Buchhaltung WHERE nummer = 2"));
             Assert.AreEqual("7", lauf.Text("textBoxMitglieder"));
         }
@@ -99,7 +99,7 @@ namespace MiteTix.Tests
         {
             lauf = Lauf.Neu(true).Start();
             lauf.Feld<ListBox>("listBox_Tabelle").SelectedItem = "Ort";
-            lauf.Setze("textBoxCMD2", "LINDEN");
+            lauf.Setze("textBoxSuche", "LINDEN");
             lauf.Klick("Tb_Suche_Enter", lauf.Form, new KeyEventArgs(Keys.Enter));
             Assert.AreEqual("2", lauf.Text("textBoxFilterAnzahl"));
             Assert.AreEqual("5", lauf.Text("textBoxNr"));
@@ -115,7 +115,7 @@ namespace MiteTix.Tests
         public void ListeLDVH()
         {
             lauf = Lauf.Neu(true).Start();
-            lauf.Klick("ButtonListeLDVH_Click");
+            lauf.Klick("buttonListeLDVH_Click");
             string[] zeilen = lauf.Liste("LDVH_Meldung_gesamt.csv");
             Assert.AreEqual(7, zeilen.Length);
             Assert.AreEqual("Anna;Berg;14.03.1991;", zeilen[0]);
@@ -142,7 +142,7 @@ namespace MiteTix.Tests
             lauf.Klick("buttonListeDritte_Click");
             Assert.AreEqual("Liste der 1.ten Mannschaft des TSV", lauf.Liste("Mannschaft_1_TSV.csv")[0]);
             Assert.AreEqual("Liste der 3.ten Mannschaft des TSV", lauf.Liste("Mannschaft_3_TSV.csv")[0]);
-            lauf.Klick("buttonListeVierte_Click_1");
+            lauf.Klick("buttonListeVierte_Click");
             lauf.Klick("buttonListeFünfte_Click");
             CollectionAssert.AreEqual(new[] { "Mannschaft 4 hat keine Spieler zugeordnet", "Mannschaft 5 hat keine Spieler zugeordnet" }, lauf.Meldungen.Skip(3));
         }
@@ -153,7 +153,7 @@ namespace MiteTix.Tests
             lauf = Lauf.Neu(true).Start();
             lauf.Klick("buttonKurzliste_Click");
             Assert.AreEqual(9, lauf.Liste("Kurzliste_gesamt.csv").Length);
-            lauf.Klick("button3_Click_1");
+            lauf.Klick("buttonAuswahlliste_Click");
             CollectionAssert.AreEqual(new[] { "lfd. Nr.;Name;Vorname;Mannschaft;Mobil;Email", "1;Berg;Anna;1;0151 1111111;anna.berg@example.org", "2;Schulz;Clara;2;0160 3333333;clara.schulz@example.org", "3;Vogel;Hanna;1;0173 8888888;hanna.vogel@example.org", "4;Wagner;Emil;3;0171 5555555;emil.wagner@example.org" }, lauf.Liste("Auswahlliste_x.csv"));
         }
 
@@ -165,7 +165,7 @@ namespace MiteTix.Tests
             lauf.Sql("UPDATE Buchhaltung SET Bezahlt = ? WHERE nummer IN (2, 4)", Lauf.Tag(bezahlt));
             lauf.Start();
             string angezeigt = lauf.Text("textBoxBezahlt");
-            lauf.Klick("buttonZahlungfehlt_Click_1");
+            lauf.Klick("buttonZahlungfehlt_Click");
             CollectionAssert.Contains(lauf.Liste("Zahlungfehlt.csv"), "Köhler;Dieter;" + bezahlt.ToString("MM.yyyy") + ";2 Monate;8");
             Assert.AreEqual(bezahlt.AddMonths(3), Convert.ToDateTime(lauf.Sql("SELECT Bezahlt FROM Buchhaltung WHERE nummer = 2")));
             // Das Feld zeigt wieder das Datum des angezeigten Mitglieds, so schreibt Speichern kein fremdes.
@@ -176,7 +176,7 @@ namespace MiteTix.Tests
         public void HSBMeldung()
         {
             lauf = Lauf.Neu(true).Start();
-            lauf.Klick("buttonHSB_Click_1");
+            lauf.Klick("buttonHSB_Click");
             string[] zeilen = lauf.Liste("HSB-Meldung.csv");
             Assert.AreEqual(11, zeilen.Length);
             Assert.AreEqual("4711;0;2008;2;1", zeilen[1]);

@@ -46,7 +46,7 @@ namespace MiteTix.Tests
             lauf.Start();
             Assert.AreEqual(1, lauf.Meldungen.Count);
             Assert.AreEqual("Turn- und Sportverein Beispielstadt e.V.", lauf.Text("textBoxVerein"));
-            lauf.Klick("buttonZahlungfehlt_Click_1");
+            lauf.Klick("buttonZahlungfehlt_Click");
             CollectionAssert.Contains(lauf.Liste("Zahlungfehlt.csv"), "Köhler;Dieter;" + Rueckstand.ToString("MM.yyyy") + ";2 Monate;0");
         }
 
@@ -57,7 +57,7 @@ namespace MiteTix.Tests
             lauf.Sql("UPDATE Buchhaltung SET Zahlung = 'bar', Bezahlt = ?", Lauf.Tag(Rueckstand));
             lauf.Sql("UPDATE Buchhaltung SET Bezahlt = ? WHERE nummer = 8", Lauf.Tag(DateTime.Today.AddMonths(-1)));
             lauf.Start();
-            lauf.Klick("buttonZahlungfehlt_Click_1");
+            lauf.Klick("buttonZahlungfehlt_Click");
             string monat = ";" + Rueckstand.ToString("MM.yyyy") + ";2 Monate;";
             CollectionAssert.AreEqual(new[] { "_Name;Vorname;Bezahlt bis;Ausstehend;in €",
                 "Berg;Anna" + monat + "25", "Albers;Bernd" + monat + "15", "Schulz;Clara" + monat + "12,5", "Köhler;Dieter" + monat + "8",
@@ -71,7 +71,7 @@ namespace MiteTix.Tests
             lauf.Sql("UPDATE Buchhaltung SET Bezahlt = CASE WHEN nummer BETWEEN 2 AND 6 THEN ? ELSE ? END", Lauf.Tag(Rueckstand), Lauf.Tag(DateTime.Today));
             lauf.Sql("UPDATE Buchhaltung SET Zahlung = CASE nummer WHEN 2 THEN 'm' WHEN 3 THEN 'vj' WHEN 4 THEN 'hj' WHEN 5 THEN 'ls' WHEN 6 THEN 'j' ELSE Zahlung END");
             lauf.Start();
-            lauf.Klick("buttonZahlungfehlt_Click_1");
+            lauf.Klick("buttonZahlungfehlt_Click");
             int[] monate = { 1, 3, 6, 1 };
             for (int i = 0; i < 4; i++)
                 Assert.AreEqual(Rueckstand.AddMonths(monate[i]), Convert.ToDateTime(lauf.Sql("SELECT Bezahlt FROM Buchhaltung WHERE nummer = ?", i + 2)), "Nr. " + (i + 2));
@@ -140,15 +140,15 @@ namespace MiteTix.Tests
         {
             lauf = Lauf.Neu(true).Start();
             lauf.Feld<ListBox>("listBox_Tabelle").SelectedItem = "Ort";
-            lauf.Setze("textBoxCMD2", "linden");
-            lauf.Klick("buttonCMD_Click");
+            lauf.Setze("textBoxSuche", "linden");
+            lauf.Klick("buttonSuche_Click");
             lauf.Klick("backButton_Click");
             Assert.AreEqual("5", lauf.Text("textBoxNr"));
             lauf.Klick("VorButton_Click");
             lauf.Klick("VorButton_Click");
             Assert.AreEqual("6", lauf.Text("textBoxNr"));
-            lauf.Setze("textBoxCMD2", "Nirgendwo");
-            lauf.Klick("buttonCMD_Click");
+            lauf.Setze("textBoxSuche", "Nirgendwo");
+            lauf.Klick("buttonSuche_Click");
             Assert.AreEqual("2", lauf.Text("textBoxFilterAnzahl"));
             Assert.AreEqual("Lang", lauf.Text("textBoxName"));
             lauf.Klick("backButton_Click");
