@@ -59,7 +59,7 @@ namespace MiteTix
         /// Set only for the duration of buttonAuswahlliste_Click, so that buttonKurzliste_Click writes just
         /// the members marked "x" in TN, to a separate file.
         /// </summary>
-        private bool Coronal_List = false;
+        private bool Auswahl_Liste = false;
 
         /// <summary>
         /// Per-birth-year counts for the HSB report, indexed in parallel with the sorted year list
@@ -490,13 +490,13 @@ namespace MiteTix
                             Zeit = DateTime.Today - Bezahlt.AddMonths(1);
                             teil = Zeit.ToString().Split('.');
                             int Tag = Convert.ToInt32(teil[0]);
-                            int Monthz = Tag / 30 + 1;
+                            int Monate = Tag / 30 + 1;
                             // Beitrag sets Monatsbeitrag from this row's fee type. The amount is
                             // months times fee, so 2 months at 12.5 gives 25.
                             Beitrag(i);
-                            double preis = Monthz * Monatsbeitrag;
+                            double preis = Monate * Monatsbeitrag;
                             // Substring(3, 7) of "dd.MM.yyyy HH:mm:ss" leaves the "MM.yyyy" part.
-                            LIZ = DVE.Rows[i]["Name"].ToString() + ";" + DVE.Rows[i]["Vorname"].ToString() + ";" + Bezahlt.ToString().Substring(3, 7) + ";" + Monthz.ToString() + " Monate;" + preis.ToString();
+                            LIZ = DVE.Rows[i]["Name"].ToString() + ";" + DVE.Rows[i]["Vorname"].ToString() + ";" + Bezahlt.ToString().Substring(3, 7) + ";" + Monate.ToString() + " Monate;" + preis.ToString();
                             sw.WriteLine(LIZ, Encoding.Default);
 
                             neuezeile = Semitospace(LIZ, 13, 15);
@@ -559,7 +559,7 @@ namespace MiteTix
         }
 
         /// <summary>
-        /// Writes all members, or with Coronal_List set only those marked "x" in TN, as numbered
+        /// Writes all members, or with Auswahl_Liste set only those marked "x" in TN, as numbered
         /// lines Name;Vorname;Mannschaft;Mobil;Email, sorted by last name, to a CSV file and into
         /// listBox1.
         /// </summary>
@@ -569,7 +569,7 @@ namespace MiteTix
             string name;
             // The file name depends on the flag: Kurzliste_gesamt.csv for everyone,
             // Auswahlliste_x.csv for the selection.
-            if (!(Coronal_List))
+            if (!(Auswahl_Liste))
             {
                 name = Programm_Exports + "\\Kurzliste_gesamt.csv";
             }
@@ -596,7 +596,7 @@ namespace MiteTix
 
                 for (i = 0; i < Max_SpNr; i++)
                 {
-                    if (Coronal_List)
+                    if (Auswahl_Liste)
                     {
                         if (DVE.Rows[i]["TN"].ToString() == "x")
                         {
@@ -604,7 +604,7 @@ namespace MiteTix
                             JG.Add(LIZ);
                         }
                     }
-                    if (!(Coronal_List))
+                    if (!(Auswahl_Liste))
                     {
                         LIZ = DVE.Rows[i]["Name"].ToString() + ";" + DVE.Rows[i]["Vorname"].ToString() + ";" + DVE.Rows[i]["Mannschaft"].ToString() + ";" + DVE.Rows[i]["Mobil"].ToString() + ";" + DVE.Rows[i]["Email"].ToString();
                         JG.Add(LIZ);
@@ -648,12 +648,12 @@ namespace MiteTix
         {
             string neu = "";
             int p;
-            string[] lieWort = rein.Split(';');
+            string[] woerter = rein.Split(';');
             int Nr = 5;  // ab dem fünften Wort gilt die Spaltenbreite j statt i
-            for (int o = 0; o < lieWort.Length; o++)  //Wortweise
+            for (int o = 0; o < woerter.Length; o++)  //Wortweise
             {
-                neu += lieWort[o];
-                p = lieWort[o].Length;
+                neu += woerter[o];
+                p = woerter[o].Length;
                 // Nr counts down before each check and reaches 0 exactly at the fifth field (o =
                 // 4); after that it goes negative, so i stays at j.
                 if (--Nr == 0) { i = j; };  //auf j erhöhen mit --Nr
@@ -684,10 +684,10 @@ namespace MiteTix
             {
                 // The birth year is taken from characters 6 to 9 of the date text, which assumes
                 // the "dd.MM.yyyy" layout; each distinct year is kept once.
-                string lie = DVE.Rows[i]["geburtstag"].ToString().Substring(6, 4);
-                if (!(JG.Contains(lie)))
+                string jahr = DVE.Rows[i]["geburtstag"].ToString().Substring(6, 4);
+                if (!(JG.Contains(jahr)))
                 {
-                    JG.Add(lie);
+                    JG.Add(jahr);
                 }
             }
             listBox1.Sorted = false;
@@ -697,12 +697,12 @@ namespace MiteTix
             JG.Reverse();
             for (i = 0; i < Max_SpNr; i++)
             {
-                string hie = DVE.Rows[i]["geburtstag"].ToString().Substring(6, 4);
+                string jahr = DVE.Rows[i]["geburtstag"].ToString().Substring(6, 4);
                 // Any value other than "m", including an empty one, is counted as female.
                 if (DVE.Rows[i]["mw"].ToString() == "m")
-                { Anzahl_m[JG.IndexOf(hie)]++; }
+                { Anzahl_m[JG.IndexOf(jahr)]++; }
                 else
-                { Anzahl_w[JG.IndexOf(hie)]++; }
+                { Anzahl_w[JG.IndexOf(jahr)]++; }
             }
             listBox1.Items.Clear();
             try
@@ -1232,9 +1232,9 @@ namespace MiteTix
         /// </summary>
         private void buttonAuswahlliste_Click(object sender, EventArgs e)
         {
-            Coronal_List = true;
+            Auswahl_Liste = true;
             buttonKurzliste_Click(sender, e);
-            Coronal_List = false;
+            Auswahl_Liste = false;
         }
 
         /// <summary>
