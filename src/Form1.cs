@@ -250,8 +250,7 @@ namespace MiteTix
             StreamWriter sw;
             // Select is used only for its count; the loop then indexes DVE.Rows from 0 up to that
             // count.
-            DataRow[] rows = DVE.Select(null, null, DataViewRowState.CurrentRows);
-            Max_SpNr = rows.Length;
+            Max_SpNr = DVE.Select(null, null, DataViewRowState.CurrentRows).Length;
             listBox1.Items.Clear();
             JG.Clear();
             try
@@ -311,15 +310,14 @@ namespace MiteTix
             String name = Programm_Exports + "\\mailadr_gesamt.txt";
             String LIZ;
             StreamWriter sw;
-            DataRow[] rows = DVE.Select(null, null, DataViewRowState.CurrentRows);
-            Max_SpNr = rows.Length;
+            Max_SpNr = DVE.Select(null, null, DataViewRowState.CurrentRows).Length;
             listBox1.Items.Clear();
             JG.Clear();
             try
             {
                 for (i = 0; i < Max_SpNr; i++)
                 {
-                    LIZ = (DVE.Rows[i]["Email"].ToString()) ?? "";
+                    LIZ = DVE.Rows[i]["Email"].ToString();
                     JG.Add(LIZ);
                 }
                 JG.Sort();
@@ -355,9 +353,7 @@ namespace MiteTix
             string LIZ;
             StreamWriter f;
             DateTime dt;
-            DataRow[] rows = DVE.Select(null, null, DataViewRowState.CurrentRows);
-
-            Max_SpNr = rows.Length;
+            Max_SpNr = DVE.Select(null, null, DataViewRowState.CurrentRows).Length;
             listBox1.Items.Clear();
             JG.Clear();
 
@@ -412,7 +408,6 @@ namespace MiteTix
                     LIZ = "lfd.Nr.;Vorname;Name;LDVH-Nr.;Geboren;Bemerkung";
                     f.WriteLine(LIZ, Encoding.Default);
 
-                    LIZ = "lfd.Nr.;Vorname;Name;LDVH-Nr.;Geboren;Bemerkung";
                     // The on-screen copy pads every column to 11 characters; the file keeps the
                     // semicolons.
                     neuezeile = Semitospace(LIZ, 11, 11);
@@ -453,8 +448,7 @@ namespace MiteTix
             StreamWriter sw = null;
             String LIZ;
             string Bezahlt_Anzeige = textBoxBezahlt.Text;
-            DataRow[] rows = DVE.Select(null, null, DataViewRowState.CurrentRows);
-            Max_SpNr = rows.Length;
+            Max_SpNr = DVE.Select(null, null, DataViewRowState.CurrentRows).Length;
             listBox1.Items.Clear();
             try
             {
@@ -579,8 +573,7 @@ namespace MiteTix
             }
             StreamWriter f;
             String LIZ;
-            DataRow[] rows = DVE.Select(null, null, DataViewRowState.CurrentRows);
-            Max_SpNr = rows.Length;
+            Max_SpNr = DVE.Select(null, null, DataViewRowState.CurrentRows).Length;
             listBox1.Items.Clear();
             JG.Clear();
 
@@ -656,7 +649,7 @@ namespace MiteTix
                 p = woerter[o].Length;
                 // Nr counts down before each check and reaches 0 exactly at the fifth field (o =
                 // 4); after that it goes negative, so i stays at j.
-                if (--Nr == 0) { i = j; };  //auf j erhöhen mit --Nr
+                if (--Nr == 0) { i = j; }  //auf j erhöhen mit --Nr
                 while (i - p > 0)
                 {
                     neu += " ";
@@ -675,8 +668,7 @@ namespace MiteTix
             int i;
             StreamWriter sw;
             string name = Programm_Exports + "\\HSB-Meldung.csv";
-            DataRow[] rows = DVE.Select(null, null, DataViewRowState.CurrentRows);
-            Max_SpNr = rows.Length;
+            Max_SpNr = DVE.Select(null, null, DataViewRowState.CurrentRows).Length;
             JG.Clear();
             Array.Clear(Anzahl_m, 0, Anzahl_m.Length);
             Array.Clear(Anzahl_w, 0, Anzahl_w.Length);
@@ -764,8 +756,7 @@ namespace MiteTix
             int i;
             String LIZ = listBox_Tabelle.SelectedItem.ToString();
             String Suchtext = textBoxSuche.Text;
-            DataRow[] rows = DVE.Select(null, null, DataViewRowState.CurrentRows);
-            Max_SpNr = rows.Length;
+            Max_SpNr = DVE.Select(null, null, DataViewRowState.CurrentRows).Length;
             List<int> NR_alt = new List<int>(NR_F);
             NR_F.Clear();
             try
@@ -853,12 +844,8 @@ namespace MiteTix
         /// </summary>
         private void readDB()
         {
-            string DBdb = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + DB_Pfad;
             OleDbConnection conDB = new System.Data.OleDb.OleDbConnection();
-            OleDbCommand cmdDB = new OleDbCommand();
-            conDB.ConnectionString = DBdb;
-            cmdDB.Connection = conDB;
-            cmdDB.CommandText = "SELECT * FROM buchhaltung";
+            conDB.ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + DB_Pfad;
             try
             {
                 conDB.Open();
@@ -940,7 +927,7 @@ namespace MiteTix
                     // The reader is closed before UpdateBezahlt below runs a command on the same
                     // connection.
                     reader.Close();
-                    textBoxBezahlt.Text = Bezahlt.ToShortDateString().Substring(3, 7); ;
+                    textBoxBezahlt.Text = Bezahlt.ToShortDateString().Substring(3, 7);
                     textBoxBezahlt.BackColor = Color.White;
                     // Same rule as the overdue list. Cash and transfer payers get a red box.
                     // Direct-debit payers ("m", "ls", "vj", "hj") are moved one period forward and
@@ -971,8 +958,7 @@ namespace MiteTix
                             UpdateBezahlt(textBoxBezahlt.Text, Convert.ToInt32(textBoxNr.Text));
                         }
                     }
-                    DataRow[] rows = DVE.Select(null, null, DataViewRowState.CurrentRows);
-                    Max_SpNr = rows.Length;
+                    Max_SpNr = DVE.Select(null, null, DataViewRowState.CurrentRows).Length;
                     // Refreshes the member count from DVE.
                     textBoxMitglieder.Text = Max_SpNr.ToString();
                 }
@@ -1015,8 +1001,7 @@ namespace MiteTix
         {
             // Runs after the constructor has read DB_Pfad from the ini file, so the shared
             // connection gets the configured database. The first reload then shows record 1.
-            string DBdb = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + DB_Pfad;
-            con.ConnectionString = DBdb;
+            con.ConnectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + DB_Pfad;
             cmd.Connection = con;
             cmdReadDB_Click(sender, e);
         }
@@ -1042,8 +1027,7 @@ namespace MiteTix
             { System.Windows.Forms.MessageBox.Show("DELETE NotOK"); }
             finally { con.Close(); }
             readDB();
-            DataRow[] rows = DVE.Select(null, null, DataViewRowState.CurrentRows);
-            Max_SpNr = rows.Length;
+            Max_SpNr = DVE.Select(null, null, DataViewRowState.CurrentRows).Length;
             textBoxMitglieder.Text = Max_SpNr.ToString();
         }
 
@@ -1056,7 +1040,6 @@ namespace MiteTix
             int Month;
             DateTime dt = DateTime.Today;
 
-            string DBdb = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + DB_Pfad;
             try
             {
                 con.Open();
@@ -1156,8 +1139,7 @@ namespace MiteTix
                 // con is closed before readDB, because the anzeige call inside it opens con again.
                 con.Close();
                 readDB();
-                DataRow[] rows = DVE.Select(null, null, DataViewRowState.CurrentRows);
-                Max_SpNr = rows.Length;
+                Max_SpNr = DVE.Select(null, null, DataViewRowState.CurrentRows).Length;
                 textBoxMitglieder.Text = Max_SpNr.ToString();
             }
             catch (Exception a) { System.Windows.Forms.MessageBox.Show(a.Message + " Bitte entsprechende Datenfelder prüfen!"); }
@@ -1269,7 +1251,7 @@ namespace MiteTix
         /// </summary>
         private void Beitrag(int Nr)
         {
-            string Beitragstyp = (DVE.Rows[Nr]["Beitragstyp"].ToString()) ?? "";
+            string Beitragstyp = DVE.Rows[Nr]["Beitragstyp"].ToString();
             if (Beitragstyp == "Standard") { Monatsbeitrag = Standard; }
             else if (Beitragstyp == "Jugend") { Monatsbeitrag = Jugend; }
             else if (Beitragstyp == "Passiv") { Monatsbeitrag = Passiv; }
@@ -1293,8 +1275,7 @@ namespace MiteTix
         private void buttonNeuerDS_Click(object sender, EventArgs e)
         {
             int i = 0;
-            DataRow[] rows = DVE.Select(null, null, DataViewRowState.CurrentRows);
-            Max_SpNr = rows.Length;
+            Max_SpNr = DVE.Select(null, null, DataViewRowState.CurrentRows).Length;
             try
             {
                 con.Open();
@@ -1327,8 +1308,7 @@ namespace MiteTix
         {
             int i, j;
             String LIZ;
-            DataRow[] rows = DVE.Select(null, null, DataViewRowState.CurrentRows);
-            Max_SpNr = rows.Length;
+            Max_SpNr = DVE.Select(null, null, DataViewRowState.CurrentRows).Length;
             listBox1.Items.Clear();
             JG.Clear();
 
@@ -1337,7 +1317,7 @@ namespace MiteTix
             int Anzahl = 0;
             for (i = 0; i < Max_SpNr; i++)
             {
-                if (Anzahl < Convert.ToInt32(DVE.Rows[i]["Mannschaft"])) { Anzahl = Convert.ToInt32(DVE.Rows[i]["Mannschaft"]); };
+                if (Anzahl < Convert.ToInt32(DVE.Rows[i]["Mannschaft"])) { Anzahl = Convert.ToInt32(DVE.Rows[i]["Mannschaft"]); }
             }
             // Runs only when a team above Mannschaft ("1") exists; with only team 1 in the data,
             // nothing is shown.
